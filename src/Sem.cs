@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using System.Runtime.InteropServices;
 
@@ -13,6 +14,12 @@ namespace VelraTra
         int ZerosADireta(double Valor);
     }
 
+    [Guid("DA96FB9A-7DDC-447C-A5C5-567EDB11101B"),
+     InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface EventsTest
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None),
     ComSourceInterfaces(typeof(EventsTest)), 
      Guid("2D940DDB-BB03-4a0f-A549-8550122D366B")]
@@ -22,13 +29,14 @@ namespace VelraTra
 
         public int ZerosADireta(double Valor) {
             int decimales = 0;
+            string separador = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
             // ToString follows the current culture, so where the decimal separator is a period
-            // this returns 0.
-            if (Valor.ToString().IndexOf(",") > 0)
+            // that separator is sought, not a comma.
+            if (Valor.ToString().IndexOf(separador) > 0)
             {
-                // The substring keeps the comma, so 1,25 gives ",25" and returns 3; the cap of 6
+                // The substring starts after the separator, so 1,25 gives "25" and returns 2; the cap of 6
                 // applies to this count.
-                string s = Valor.ToString().Substring(Valor.ToString().IndexOf(","));
+                string s = Valor.ToString().Substring(Valor.ToString().IndexOf(separador) + separador.Length);
                 if ((s.Length) > 6)
                 {
                     decimales = 6;
